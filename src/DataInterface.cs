@@ -64,7 +64,13 @@ namespace RF_Setting_E22_
             try
             {
                 serial_handler.Open();
-
+                // Mono never raises DataReceived, so there a background thread hands arriving
+                // bytes to the same handler while this opening of the port lasts.
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    int opening = ++openings;
+                    new System.Threading.Thread(() => Poll(opening)) { IsBackground = true }.Start();
+                }
             }
             catch (System.Exception)
             {
@@ -200,6 +206,27 @@ namespace RF_Setting_E22_
 
             Listening = false;
 
+        }
+
+        private int openings = 0;
+
+        private void Poll(int opening)
+        {
+            try
+            {
+                while (opening == openings && serial_handler.IsOpen)
+                {
+                    if (serial_handler.BytesToRead > 0)
+                        serial_handler_DataReceived(serial_handler, null);
+                    else
+                        System.Threading.Thread.Sleep(5);
+                }
+            }
+            catch (Exception)
+            {
+                // Close ran meanwhile.
+                Listening = false;
+            }
         }
 
         public int serial_read()
