@@ -139,6 +139,9 @@ namespace RF_Setting_E22_
         /// </summary>
         public bool Wait_timeout(byte Bytes_to_read, byte time)
         {
+            // Mono ticks a Windows Forms timer only on a thread whose message queue exists when the
+            // timer starts, and pumping creates it.
+            Application.DoEvents();
             timer.Enabled = true;
 
             timer_counter = 0;
@@ -162,6 +165,7 @@ namespace RF_Setting_E22_
 
          public bool Wait_timeout2(byte Bytes_to_read, byte time)
         {
+            Application.DoEvents();
             timer.Enabled = true;
 
             timer_counter = 0;
