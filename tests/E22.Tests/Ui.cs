@@ -41,20 +41,66 @@ namespace RF_Setting_E22_.Tests
         /// <summary>Runs on the UI thread without waiting, for handlers that show a message box.</summary>
         public static void Post(Action a) { invoker.BeginInvoke(a); }
 
+        /// <summary>A shown main form, in the designer's language.</summary>
         public static E22 NewForm()
         {
+            new Module().LanguageFlag = 1;
             return Run(() => { var f = new E22(); f.Show(); return f; });
         }
 
-        public static T Get<T>(object o, string name)
+        public static void Close(E22 form)
         {
-            var f = o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-            return (T)f.GetValue(o);
+            Run(() => { Get<DataInterface>(form, "Port_handler").Close(); form.Dispose(); });
         }
 
-        public static void Set(object o, string name, object value)
+        public static string Text(E22 form, string name)
         {
-            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
+            return Run(() => Get<Control>(form, name).Text);
+        }
+
+        public static void SetText(E22 form, string name, string text)
+        {
+            Run(() => { Get<Control>(form, name).Text = text; });
+        }
+
+        /// <summary>Clicks a button on the UI thread without waiting, as its handler may show a box.</summary>
+        public static void Click(E22 form, string button)
+        {
+            Post(() => Get<Button>(form, button).PerformClick());
+        }
+
+        /// <summary>Raises a control's event through its protected On… method, as a user's action does.</summary>
+        public static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            Run(() => typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e }));
+        }
+
+        /// <summary>Refreshes the port list, picks the stand-in's port and opens it.</summary>
+        public static void Open(E22 form, StandIn module)
+        {
+            var ports = Get<ComboBox>(form, "Portlist");
+            Raise(ports, "OnClick", EventArgs.Empty);
+            Run(() => { ports.SelectedItem = module.Link; });
+            Run(() => Get<Button>(form, "SerialCtr_button").PerformClick());
+        }
+
+        /// <summary>Opens the stand-in's port and reads the module; gives the message shown.</summary>
+        public static string OpenAndRead(E22 form, StandIn module)
+        {
+            Open(form, module);
+            Click(form, "Read_button");
+            return MessageBoxText();
+        }
+
+        /// <summary>A field of the object's class or of a base class.</summary>
+        public static T Get<T>(object o, string name)
+        {
+            for (var type = o.GetType(); ; type = type.BaseType)
+            {
+                var f = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(o);
+            }
         }
 
         public static object Call(object o, string name, params object[] args)

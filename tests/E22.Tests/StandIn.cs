@@ -1,0 +1,66 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+
+namespace RF_Setting_E22_.Tests
+{
+    /// <summary>
+    /// The module stand-in of stubs/ for one test, as stubs/start runs it: a socat pty pair whose
+    /// near end is linked as a /dev/ttyUSB name, and the stand-in on the far end. The pty shim
+    /// reaches it through LD_PRELOAD, which the test command sets.
+    /// </summary>
+    sealed class StandIn : IDisposable
+    {
+        static int next = 40;
+        public readonly string Link = "/dev/ttyUSB" + next++;
+        readonly Process socat, module;
+        /// <summary>The stand-in's last line: a frame, its answer and the registers after it.</summary>
+        public volatile string Last = "";
+
+        public StandIn(string band = "400", string power = "22")
+        {
+            string far = "/tmp/e22-test-module" + next;
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+                "../../../../../stubs/ModuleStandIn/bin/Debug/net48/ModuleStandIn.exe"));
+            socat = Start("socat", "pty,raw,echo=0,link=" + Link + " pty,raw,echo=0,link=" + far);
+            while (!File.Exists(far) || !File.Exists(Link)) Thread.Sleep(50);
+            module = Start("mono", exe + " " + far + " " + band + " " + power);
+            module.OutputDataReceived += (sender, e) => { if (e.Data != null) Last = e.Data; };
+            module.BeginOutputReadLine();
+            while (Last == "") Thread.Sleep(50);
+        }
+
+        static Process Start(string file, string arguments)
+        {
+            return Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+        }
+
+        /// <summary>The local registers after the last frame, in hex.</summary>
+        public string Local { get { return Last.Split(new[] { "| local " }, StringSplitOptions.None)[1].Substring(0, 23); } }
+
+        /// <summary>The remote registers after the last frame, in hex.</summary>
+        public string Remote { get { return Last.Split(new[] { "| remote " }, StringSplitOptions.None)[1]; } }
+
+        /// <summary>Stops (false) or resumes (true) answering, as an unplugged module would.</summary>
+        public void Answering(bool on)
+        {
+            Signal(on ? "CONT" : "STOP", module);
+        }
+
+        static void Signal(string signal, Process process)
+        {
+            Process.Start("kill", "-" + signal + " " + process.Id).WaitForExit();
+        }
+
+        /// <summary>Ends both with SIGTERM, so socat removes its links.</summary>
+        public void Dispose()
+        {
+            Answering(true);
+            Signal("TERM", module);
+            Signal("TERM", socat);
+            socat.WaitForExit();
+            module.WaitForExit();
+        }
+    }
+}
