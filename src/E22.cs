@@ -34,8 +34,8 @@ namespace RF_Setting_E22_
         private StreamReader _textStreamReader;
         private string ConfigFile;
         /// <summary>
-        /// When true, timer1_Tick starts a handshake thread. timer_Tick sets it after a failed
-        /// keep-alive; reads and the handshake stages clear it.
+        /// When true, timer1_Tick starts a handshake thread. Opening the port in software mode and
+        /// a failed keep-alive in timer_Tick set it; reads and the handshake stages clear it.
         /// </summary>
         public static bool ModoulFlag = false;
         public static string[] _ConfigFile;
@@ -196,6 +196,8 @@ namespace RF_Setting_E22_
                     selectfile.Enabled = true;
                     Read_button.Enabled = true;
                     Portlist.Enabled = false;
+                    // In software mode timer1_Tick then starts the handshake.
+                    ModoulFlag = modoulFlag;
                 }
                 else
                 {
@@ -2130,8 +2132,7 @@ namespace RF_Setting_E22_
 
         /// <summary>
         /// radioButton2 starts checked, so software mode is the default, and timer1 is enabled at
-        /// 1000 ms, so the handshake restarter runs from startup. panel1 starts disabled, so the
-        /// mode buttons can't be clicked while it stays that way.
+        /// 1000 ms, so the handshake restarter runs from startup.
         /// </summary>
         private void InitializeComponent()
         {
@@ -2181,6 +2182,9 @@ namespace RF_Setting_E22_
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.ConfigTabControl = new System.Windows.Forms.TabControl();
             this.LocalTabPage = new System.Windows.Forms.TabPage();
+            this.RemoteTabPage = new System.Windows.Forms.TabPage();
+            this.Read_button_r = new System.Windows.Forms.Button();
+            this.Remote_Config_button = new System.Windows.Forms.Button();
             this.Parity_lable_r = new System.Windows.Forms.Label();
             this.Channel_lable_r = new System.Windows.Forms.Label();
             this.AirRate_lable_r = new System.Windows.Forms.Label();
@@ -2224,6 +2228,7 @@ namespace RF_Setting_E22_
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.ConfigTabControl.SuspendLayout();
             this.LocalTabPage.SuspendLayout();
+            this.RemoteTabPage.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -2745,6 +2750,7 @@ namespace RF_Setting_E22_
             // ConfigTabControl
             // 
             this.ConfigTabControl.Controls.Add(this.LocalTabPage);
+            this.ConfigTabControl.Controls.Add(this.RemoteTabPage);
             this.ConfigTabControl.Location = new System.Drawing.Point(12, 303);
             this.ConfigTabControl.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.ConfigTabControl.Name = "ConfigTabControl";
@@ -2763,6 +2769,72 @@ namespace RF_Setting_E22_
             this.LocalTabPage.TabIndex = 0;
             this.LocalTabPage.Text = "本地配置";
             this.LocalTabPage.UseVisualStyleBackColor = true;
+            // 
+            // RemoteTabPage
+            // 
+            this.RemoteTabPage.Controls.Add(this.Parity_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Channel_lable_r);
+            this.RemoteTabPage.Controls.Add(this.AirRate_lable_r);
+            this.RemoteTabPage.Controls.Add(this.PacketLen_lable_r);
+            this.RemoteTabPage.Controls.Add(this.NETID_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Baud_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Channel_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Parity_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Airrate_Set_r);
+            this.RemoteTabPage.Controls.Add(this.PacketLen_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Baud_lable_r);
+            this.RemoteTabPage.Controls.Add(this.LbtEnable_Set_r);
+            this.RemoteTabPage.Controls.Add(this.RssiEnable_lable_r);
+            this.RemoteTabPage.Controls.Add(this.LbtEnable_lable_r);
+            this.RemoteTabPage.Controls.Add(this.RelayEnable_lable_r);
+            this.RemoteTabPage.Controls.Add(this.TranslateMode_lable_r);
+            this.RemoteTabPage.Controls.Add(this.TranslateMode_Set_r);
+            this.RemoteTabPage.Controls.Add(this.DateRssi_Set_r);
+            this.RemoteTabPage.Controls.Add(this.RelayEnable_Set_r);
+            this.RemoteTabPage.Controls.Add(this.NETID_Set_r);
+            this.RemoteTabPage.Controls.Add(this.WorEnable_label_r);
+            this.RemoteTabPage.Controls.Add(this.WorEnable_Set_r);
+            this.RemoteTabPage.Controls.Add(this.WorCycle_label_r);
+            this.RemoteTabPage.Controls.Add(this.WorCycle_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Keys_label_r);
+            this.RemoteTabPage.Controls.Add(this.Keys_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Power_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Power_Set_rr);
+            this.RemoteTabPage.Controls.Add(this.ChannelRssi_Lable_r);
+            this.RemoteTabPage.Controls.Add(this.ChanelRssi_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Addr_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Addr_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Read_button_r);
+            this.RemoteTabPage.Controls.Add(this.Remote_Config_button);
+            this.RemoteTabPage.Location = new System.Drawing.Point(4, 25);
+            this.RemoteTabPage.Name = "RemoteTabPage";
+            this.RemoteTabPage.Padding = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.RemoteTabPage.Size = new System.Drawing.Size(901, 273);
+            this.RemoteTabPage.TabIndex = 1;
+            this.RemoteTabPage.Text = "远程配置";
+            this.RemoteTabPage.UseVisualStyleBackColor = true;
+            // 
+            // Read_button_r
+            // 
+            this.Read_button_r.Location = new System.Drawing.Point(649, 220);
+            this.Read_button_r.Margin = new System.Windows.Forms.Padding(4);
+            this.Read_button_r.Name = "Read_button_r";
+            this.Read_button_r.Size = new System.Drawing.Size(100, 32);
+            this.Read_button_r.TabIndex = 81;
+            this.Read_button_r.Text = "读取参数";
+            this.Read_button_r.UseVisualStyleBackColor = true;
+            this.Read_button_r.Click += new System.EventHandler(this.Read_button_r_Click_1);
+            // 
+            // Remote_Config_button
+            // 
+            this.Remote_Config_button.Location = new System.Drawing.Point(772, 220);
+            this.Remote_Config_button.Margin = new System.Windows.Forms.Padding(4);
+            this.Remote_Config_button.Name = "Remote_Config_button";
+            this.Remote_Config_button.Size = new System.Drawing.Size(100, 32);
+            this.Remote_Config_button.TabIndex = 82;
+            this.Remote_Config_button.Text = "写入参数";
+            this.Remote_Config_button.UseVisualStyleBackColor = true;
+            this.Remote_Config_button.Click += new System.EventHandler(this.Remote_Config_button_Click_1);
             // 
             // Parity_lable_r
             // 
@@ -3127,7 +3199,6 @@ namespace RF_Setting_E22_
             // 
             this.panel1.Controls.Add(this.radioButton2);
             this.panel1.Controls.Add(this.radioButton1);
-            this.panel1.Enabled = false;
             this.panel1.Location = new System.Drawing.Point(536, 287);
             this.panel1.Margin = new System.Windows.Forms.Padding(4);
             this.panel1.Name = "panel1";
@@ -3243,6 +3314,8 @@ namespace RF_Setting_E22_
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ConfigTabControl.ResumeLayout(false);
             this.LocalTabPage.ResumeLayout(false);
+            this.RemoteTabPage.ResumeLayout(false);
+            this.RemoteTabPage.PerformLayout();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
@@ -3335,6 +3408,9 @@ namespace RF_Setting_E22_
         private System.Windows.Forms.Button ParmSave;
         private System.Windows.Forms.Button TxtSet;
         private System.Windows.Forms.Button selectfile;
+        private System.Windows.Forms.TabPage RemoteTabPage;
+        private System.Windows.Forms.Button Read_button_r;
+        private System.Windows.Forms.Button Remote_Config_button;
     }
 
 
