@@ -34,17 +34,39 @@ namespace ModuleStandIn
             Console.WriteLine("E220 stand-in " + model + " on " + args[0]);
             while (true)
             {
-                byte[] frame = ReadFrame(port);
-                byte[] answer = Answer(frame);
-                if (answer != null)
-                    port.Write(answer, 0, answer.Length);
-                Console.WriteLine(Hex(frame) + " -> " + (answer == null ? "no answer" : Hex(answer))
-                    + " | local " + Hex(local) + " | remote " + Hex(remote));
+                byte[] bytes = ReadBurst(port);
+                for (int start = 0, length; start < bytes.Length; start += length)
+                {
+                    length = FrameLength(bytes, start);
+                    byte[] frame = bytes.Skip(start).Take(length).ToArray();
+                    byte[] answer = Answer(frame);
+                    if (answer != null)
+                        port.Write(answer, 0, answer.Length);
+                    Console.WriteLine(Hex(frame) + " -> " + (answer == null ? "no answer" : Hex(answer))
+                        + " | local " + Hex(local) + " | remote " + Hex(remote));
+                }
             }
         }
 
-        /// <summary>One write of the program: the bytes up to a pause of 30 ms.</summary>
-        static byte[] ReadFrame(SerialPort port)
+        /// <summary>
+        /// The length of the frame at start, from its header; the rest of the bytes when the header
+        /// is unknown. Two writes of the program can arrive in one burst.
+        /// </summary>
+        static int FrameLength(byte[] bytes, int start)
+        {
+            byte[] rest = bytes.Skip(start).ToArray();
+            int length = rest.Length;
+            if (Is(rest, 0xC0, 0x00, 0x08)) length = 11;
+            else if (Is(rest, 0xC1, 0x00, 0x0B) || Is(rest, 0xE6, 0xE6, 0xE6)) length = 3;
+            else if (Is(rest, 0xFA, 0xFD) || Is(rest, 0x55, 0xAA)) length = 8;
+            else if (Is(rest, 0xCF, 0xCF, 0xC0, 0x00, 0x09)) length = 14;
+            else if (Is(rest, 0xCF, 0xCF, 0xC1)) length = 5;
+            else if (Is(rest, (byte)'A', (byte)'T', (byte)'+') && Array.IndexOf(rest, (byte)'?') >= 0) length = Array.IndexOf(rest, (byte)'?') + 1;
+            return Math.Min(length, rest.Length);
+        }
+
+        /// <summary>The bytes up to a pause of 30 ms.</summary>
+        static byte[] ReadBurst(SerialPort port)
         {
             var frame = new System.Collections.Generic.List<byte>();
             port.ReadTimeout = SerialPort.InfiniteTimeout;

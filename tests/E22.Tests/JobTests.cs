@@ -173,6 +173,9 @@ namespace RF_Setting_E22_.Tests
                     DialogChooses(file);
                     Assert.Equal("OK", Ui.MessageBoxText());
                     Ui.Click(form, "TxtSet");
+                    // The box stays up a while, as a user reads it; the module answers the file's
+                    // frame meanwhile, before the read-back discards what came in.
+                    System.Threading.Thread.Sleep(500);
                     Assert.Equal("OK", Ui.MessageBoxText());
                     Assert.Equal("读取参数成功！！！", Ui.MessageBoxText());
                     Assert.Equal("10", Ui.Text(form, "Channel_Set"));

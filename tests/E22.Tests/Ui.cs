@@ -75,9 +75,13 @@ namespace RF_Setting_E22_.Tests
             Run(() => typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e }));
         }
 
-        /// <summary>Refreshes the port list, picks the stand-in's port and opens it.</summary>
-        public static void Open(E22 form, StandIn module)
+        /// <summary>
+        /// Refreshes the port list, picks the stand-in's port and opens it; in hardware mode unless
+        /// told otherwise, so that no handshake starts.
+        /// </summary>
+        public static void Open(E22 form, StandIn module, bool softwareMode = false)
         {
+            Run(() => { Get<RadioButton>(form, softwareMode ? "radioButton2" : "radioButton1").Checked = true; });
             var ports = Get<ComboBox>(form, "Portlist");
             Raise(ports, "OnClick", EventArgs.Empty);
             Run(() => { ports.SelectedItem = module.Link; });

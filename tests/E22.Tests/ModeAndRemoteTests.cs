@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RF_Setting_E22_.Tests
+{
+    /// <summary>The software-mode handshake and keep-alive, the mode choice and the remote module.</summary>
+    public class ModeAndRemoteTests
+    {
+        [Fact]
+        public void J14_SoftwareModeReadsAfterTheHandshakeAndKeepAliveNoticesALostModule()
+        {
+            var form = Ui.NewForm();
+            try
+            {
+                using (var module = new StandIn())
+                {
+                    Ui.Open(form, module, softwareMode: true);
+                    Assert.Equal("读取参数成功！！！", Ui.MessageBoxText(20));
+                    Assert.True(Ui.Run(() => Ui.Get<Panel>(form, "Parameter_panel").Enabled));
+                    module.Answering(false);
+                    Assert.Equal("模块无响应\r\n", Ui.MessageBoxText(20));
+                    Assert.False(Ui.Run(() => Ui.Get<Panel>(form, "Parameter_panel").Enabled));
+                }
+            }
+            finally { Ui.Close(form); }
+        }
+
+        [Fact]
+        public void J15_ModeChoiceSetsTheKeepAliveGateAndTheWorkModeBox()
+        {
+            var form = Ui.NewForm();
+            try
+            {
+                Assert.True(Ui.Run(() => Ui.Get<Panel>(form, "panel1").Enabled));
+                Ui.Run(() => { Ui.Get<RadioButton>(form, "radioButton1").Checked = true; });
+                Assert.False(Ui.Get<bool>(form, "modoulFlag"));
+                Assert.False(Ui.Run(() => Ui.Get<ComboBox>(form, "WorkMode_Set").Visible));
+                Ui.Run(() => { Ui.Get<RadioButton>(form, "radioButton2").Checked = true; });
+                Assert.True(Ui.Get<bool>(form, "modoulFlag"));
+                Assert.True(Ui.Run(() => Ui.Get<ComboBox>(form, "WorkMode_Set").Visible));
+            }
+            finally { Ui.Close(form); }
+        }
+
+        [Fact]
+        public void J16_J17_RemoteReadShowsTheRemoteModuleAndWriteChangesIt()
+        {
+            var form = Ui.NewForm();
+            try
+            {
+                using (var module = new StandIn())
+                {
+                    Ui.Open(form, module);
+                    Ui.Run(() => { Ui.Get<TabControl>(form, "ConfigTabControl").SelectedIndex = 1; });
+                    Ui.Click(form, "Read_button_r");
+                    Assert.Equal("远程读取参数成功！！！", Ui.MessageBoxText());
+                    Assert.Equal("23", Ui.Text(form, "Channel_Set_r"));
+                    Assert.Equal("9600", Ui.Text(form, "Baud_Set_r"));
+                    Assert.Equal("2.4k", Ui.Text(form, "Airrate_Set_r"));
+                    Assert.Equal("22dBm", Ui.Text(form, "Power_Set_rr"));
+                    Assert.Contains("型号: E220\r\n版本: 1.2\r\n频率: 433.125MHz\r\n", Ui.Text(form, "MSG_TXB"));
+
+                    Ui.SetText(form, "Channel_Set_r", "10");
+                    Ui.SetText(form, "NETID_Set_r", "300");
+                    Ui.Run(() => { Ui.Get<ComboBox>(form, "RelayEnable_Set_r").SelectedIndex = 1; });
+                    Ui.Click(form, "Remote_Config_button");
+                    Assert.Equal("写入成功！！！", Ui.MessageBoxText());
+                    Assert.Equal("00 00 FF 62 00 0A 23 00 00", module.Remote);
+
+                    Ui.Run(() => Ui.Get<Button>(form, "EN_button").PerformClick());
+                    Ui.SetText(form, "Addr_Set_r", "");
+                    Ui.Click(form, "Remote_Config_button");
+                    Assert.Equal("Params error！", Ui.MessageBoxText());
+                    Ui.MessageBoxText();
+                }
+            }
+            finally { Ui.Close(form); }
+        }
+    }
+}
