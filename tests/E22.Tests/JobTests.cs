@@ -162,7 +162,7 @@ namespace RF_Setting_E22_.Tests
                     Ui.Click(form, "Write_Param_button");
                     Ui.MessageBoxText();
                     Ui.Click(form, "ParmSave");
-                    DialogChooses(file);
+                    Ui.DialogChooses(file);
                     Assert.Equal("OK", Ui.MessageBoxText());
                     Assert.Equal("C0,00,08,00,00,62,00,0A,03,00,00,", File.ReadAllLines(file)[0]);
 
@@ -170,7 +170,7 @@ namespace RF_Setting_E22_.Tests
                     Ui.Click(form, "Write_Param_button");
                     Ui.MessageBoxText();
                     Ui.Click(form, "selectfile");
-                    DialogChooses(file);
+                    Ui.DialogChooses(file);
                     Assert.Equal("OK", Ui.MessageBoxText());
                     Ui.Click(form, "TxtSet");
                     // The box stays up a while, as a user reads it; the module answers the file's
@@ -183,20 +183,6 @@ namespace RF_Setting_E22_.Tests
                 }
             }
             finally { Ui.Close(form); File.Delete(file); }
-        }
-
-        /// <summary>Types the file name into Mono's file dialog and presses its Save or Open button.</summary>
-        static void DialogChooses(string file)
-        {
-            Form dialog = null;
-            while (dialog == null)
-                dialog = Ui.Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"));
-            var owner = Ui.Get<CommonDialog>(dialog, "owner");
-            Ui.Run(() =>
-            {
-                Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = file;
-                Ui.Get<Button>(owner, "openSaveButton").PerformClick();
-            });
         }
 
         [Fact]

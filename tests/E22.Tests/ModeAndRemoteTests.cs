@@ -20,7 +20,8 @@ namespace RF_Setting_E22_.Tests
                     Assert.True(Ui.Run(() => Ui.Get<Panel>(form, "Parameter_panel").Enabled));
                     module.Answering(false);
                     Assert.Equal("模块无响应\r\n", Ui.MessageBoxText(20));
-                    Assert.False(Ui.Run(() => Ui.Get<Panel>(form, "Parameter_panel").Enabled));
+                    // The keep-alive disables the panel once its box has returned.
+                    Assert.True(Ui.WaitFor(() => !Ui.Run(() => Ui.Get<Panel>(form, "Parameter_panel").Enabled)));
                 }
             }
             finally { Ui.Close(form); }

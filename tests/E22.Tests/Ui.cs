@@ -112,6 +112,29 @@ namespace RF_Setting_E22_.Tests
             return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
+        /// <summary>Types the file name into Mono's file dialog and presses its Save or Open button.</summary>
+        public static void DialogChooses(string file)
+        {
+            Form dialog = null;
+            while (dialog == null)
+                dialog = Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"));
+            var owner = Get<CommonDialog>(dialog, "owner");
+            Run(() =>
+            {
+                Get<ComboBox>(owner, "fileNameComboBox").Text = file;
+                Get<Button>(owner, "openSaveButton").PerformClick();
+            });
+        }
+
+        /// <summary>Polls until the condition holds or the seconds pass; gives whether it held.</summary>
+        public static bool WaitFor(Func<bool> condition, int seconds = 15)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(50))
+                if (condition())
+                    return true;
+            return condition();
+        }
+
         /// <summary>Waits for a message box, closes it and gives its text; null when none comes.</summary>
         public static string MessageBoxText(int seconds = 15)
         {
