@@ -1901,7 +1901,8 @@ namespace RF_Setting_E22_
         bool ReadSuccess = false;
         /// <summary>
         /// Keep-alive on the 1000 ms timer. tickcount falls each tick; when it reaches 0 with
-        /// modoulFlag true it resets to 4 and the probe goes out, so one probe every fourth tick. A
+        /// modoulFlag true it resets to 4, drops stale received bytes (such as the answer to a file
+        /// configuration) and the probe goes out, so one probe every fourth tick. A
         /// reply other than three 0xA1 bytes, or none, stops the timer, disables the parameter
         /// controls and sets ModoulFlag so timer1_Tick starts a new handshake. Runs on the UI
         /// thread and blocks it during the wait.
@@ -1918,6 +1919,7 @@ namespace RF_Setting_E22_
             if (0 == tickcount && modoulFlag==true)
             {
                 tickcount = 4;
+                Port_handler.Discard_data();
                 Port_handler.Write_data(Send, 3);
                 if (Port_handler.Wait_timeout(3, 5) == true)
                 {

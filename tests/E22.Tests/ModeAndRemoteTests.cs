@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +26,34 @@ namespace RF_Setting_E22_.Tests
                 }
             }
             finally { Ui.Close(form); }
+        }
+
+        [Fact]
+        public void J14_KeepAliveWhileTheFileConfigurationBoxIsUpFindsTheModule()
+        {
+            var form = Ui.NewForm();
+            string file = Path.Combine(Path.GetTempPath(), "e22-test-" + Guid.NewGuid() + ".ini");
+            try
+            {
+                using (var module = new StandIn())
+                {
+                    File.WriteAllText(file, "C0,00,08,00,00,62,00,0A,03,00,00,\r\n");
+                    Ui.Open(form, module, softwareMode: true);
+                    Assert.Equal("读取参数成功！！！", Ui.MessageBoxText(20));
+                    Ui.Click(form, "selectfile");
+                    Ui.DialogChooses(file);
+                    Assert.Equal("OK", Ui.MessageBoxText());
+                    Ui.Click(form, "TxtSet");
+                    // The "OK" box stays up until a keep-alive probe has gone out after the file's frame.
+                    Assert.True(Ui.WaitFor(() => module.Last.StartsWith("C0 00 08")));
+                    Assert.True(Ui.WaitFor(() => module.Last.StartsWith("E6 E6 E6")));
+                    Assert.Equal("OK", Ui.MessageBoxText());
+                    Assert.Equal("读取参数成功！！！", Ui.MessageBoxText());
+                    Assert.True(Ui.Run(() => Ui.Get<Panel>(form, "Parameter_panel").Enabled));
+                    Assert.Equal("00 00 62 00 0A 03 00 00", module.Local);
+                }
+            }
+            finally { Ui.Close(form); File.Delete(file); }
         }
 
         [Fact]
