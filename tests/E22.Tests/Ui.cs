@@ -48,9 +48,13 @@ namespace RF_Setting_E22_.Tests
             return Run(() => { var f = new E22(); f.Show(); return f; });
         }
 
+        /// <summary>
+        /// Closes the port and the form, and stops the keep-alive timer, which the form doesn't own
+        /// and which ends with the program when a user closes it.
+        /// </summary>
         public static void Close(E22 form)
         {
-            Run(() => { Get<DataInterface>(form, "Port_handler").Close(); form.Dispose(); });
+            Run(() => { Get<System.Windows.Forms.Timer>(form, "timer").Stop(); Get<DataInterface>(form, "Port_handler").Close(); form.Dispose(); });
         }
 
         public static string Text(E22 form, string name)
