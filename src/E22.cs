@@ -174,7 +174,7 @@ namespace RF_Setting_E22_
         /// <summary>
         /// Toggles the port. Opening always uses 9600 baud and no parity. Only file selection and
         /// reading are enabled on open; writing and defaults wait for a successful read through
-        /// UI_EnableUpdate.
+        /// UI_EnableUpdate. Closing stops the keep-alive; the handshake after the next open starts it.
         /// </summary>
         private void SerialCtr_button_Click(object sender, EventArgs e)
         {
@@ -182,6 +182,7 @@ namespace RF_Setting_E22_
             if (Port_handler.IsOpen())
             {
                 Port_handler.Close();
+                timer.Stop();
                 UI_EnableUpdate(false);
                 selectfile.Enabled = false;
                 ParmSave.Enabled = false;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -54,6 +55,28 @@ namespace RF_Setting_E22_.Tests
                 }
             }
             finally { Ui.Close(form); File.Delete(file); }
+        }
+
+        [Fact]
+        public void J3_J14_ClosingThePortInSoftwareModeStopsTheKeepAliveAndOpeningAgainHandshakes()
+        {
+            var form = Ui.NewForm();
+            try
+            {
+                using (var module = new StandIn())
+                {
+                    Ui.Open(form, module, softwareMode: true);
+                    Assert.Equal("读取参数成功！！！", Ui.MessageBoxText(20));
+                    Ui.Run(() => Ui.Get<Button>(form, "SerialCtr_button").PerformClick());
+                    // Longer than one keep-alive period.
+                    Assert.Null(Ui.MessageBoxText(6));
+                    int handshakes = module.Lines.Count(line => line.StartsWith("FA FD"));
+                    Ui.Run(() => Ui.Get<Button>(form, "SerialCtr_button").PerformClick());
+                    Assert.Equal("读取参数成功！！！", Ui.MessageBoxText(20));
+                    Assert.True(module.Lines.Count(line => line.StartsWith("FA FD")) > handshakes);
+                }
+            }
+            finally { Ui.Close(form); }
         }
 
         [Fact]

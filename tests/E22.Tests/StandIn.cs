@@ -17,6 +17,8 @@ namespace RF_Setting_E22_.Tests
         readonly Process socat, module;
         /// <summary>The stand-in's last line: a frame, its answer and the registers after it.</summary>
         public volatile string Last = "";
+        /// <summary>Every line of the stand-in so far.</summary>
+        public readonly System.Collections.Concurrent.ConcurrentQueue<string> Lines = new System.Collections.Concurrent.ConcurrentQueue<string>();
 
         public StandIn(string band = "400", string power = "22")
         {
@@ -26,7 +28,7 @@ namespace RF_Setting_E22_.Tests
             socat = Start("socat", "pty,raw,echo=0,link=" + Link + " pty,raw,echo=0,link=" + far);
             while (!File.Exists(far) || !File.Exists(Link)) Thread.Sleep(50);
             module = Start("mono", exe + " " + far + " " + band + " " + power);
-            module.OutputDataReceived += (sender, e) => { if (e.Data != null) Last = e.Data; };
+            module.OutputDataReceived += (sender, e) => { if (e.Data != null) { Lines.Enqueue(e.Data); Last = e.Data; } };
             module.BeginOutputReadLine();
             while (Last == "") Thread.Sleep(50);
         }
