@@ -120,6 +120,8 @@ namespace RF_Setting_E22_.Tests
                     Ui.Click(form, "Remote_Config_button");
                     Assert.Equal("写入成功！！！", Ui.MessageBoxText());
                     Assert.Equal("00 00 FF 62 00 0A 23 00 00", module.Remote);
+                    // The handler releases the remote write only once its box has returned.
+                    Assert.True(Ui.WaitFor(() => Ui.Get<Module>(form, "Modules").write_flagsr == 0));
 
                     Ui.Run(() => Ui.Get<Button>(form, "EN_button").PerformClick());
                     Ui.SetText(form, "Addr_Set_r", "");
