@@ -41,10 +41,13 @@ namespace RF_Setting_E22_.Tests
         /// <summary>Runs on the UI thread without waiting, for handlers that show a message box.</summary>
         public static void Post(Action a) { invoker.BeginInvoke(a); }
 
-        /// <summary>A shown main form, in the designer's language.</summary>
+        /// <summary>A shown main form, in the designer's language and software mode, as at a start.</summary>
         public static E22 NewForm()
         {
             new Module().LanguageFlag = 1;
+            // The mode flags are static too, and an earlier form's mode or lost module left them set.
+            E22.ModoulFlag = false;
+            typeof(E22).GetField("modoulFlag", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, true);
             return Run(() => { var f = new E22(); f.Show(); return f; });
         }
 
