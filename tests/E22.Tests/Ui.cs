@@ -28,12 +28,20 @@ namespace RF_Setting_E22_.Tests
                 control.CreateControl();
                 ready.Set();
                 Application.Run();
+                control.Dispose();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
             invoker = control;
+            // The runner unloads the tests' application domain once they are done. The loop ends
+            // first, so that no UI work runs while the unload finalizes what the tests made.
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) =>
+            {
+                Post(Application.ExitThread);
+                thread.Join(TimeSpan.FromSeconds(10));
+            };
         }
 
         public static T Run<T>(Func<T> f) { return (T)invoker.Invoke(f); }
