@@ -85,13 +85,15 @@ namespace RF_Setting_E22_
             if (serial_handler.IsOpen)
             {
                 // Closing the port while the receive handler is still running can deadlock or
-                // throw, so the UI message loop is pumped until the handler clears Listening.
+                // throw, so the UI message loop is pumped until the handler clears Listening. A
+                // handler that starts after this check waits for the lock and finds the port closed.
                 while (Listening)//如果serial_handler_DataReceived()接受正在处理则循环一会再关闭串口，如果处理完则直接跳出
                 {
                     Application.DoEvents();
                 }
 
-                serial_handler.Close();
+                lock (serial_handler)
+                    serial_handler.Close();
             }
         }
 
@@ -193,23 +195,28 @@ namespace RF_Setting_E22_
 
         /// <summary>
         /// Runs on a thread-pool thread, not the UI thread. Listening stays true while bytes are
-        /// copied into RX_fifo so Close can wait for the copy to finish.
+        /// copied into RX_fifo so Close can wait for the copy to finish; the copy holds the lock
+        /// that Close takes to close the port.
         /// </summary>
         private void serial_handler_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            Listening = true;
-            int n = serial_handler.BytesToRead;
-            byte[] buf = new byte[n];
-
-            for (int i = 0; i < n; i++)
+            lock (serial_handler)
             {
-                buf[i] = (byte)serial_handler.ReadByte();
+                if (serial_handler.IsOpen == false)
+                    return;
+                Listening = true;
+                int n = serial_handler.BytesToRead;
+                byte[] buf = new byte[n];
+
+                for (int i = 0; i < n; i++)
+                {
+                    buf[i] = (byte)serial_handler.ReadByte();
+                }
+
+                RX_fifo.FIFO_Write(buf, (ushort)buf.Length);
+
+                Listening = false;
             }
-
-            RX_fifo.FIFO_Write(buf, (ushort)buf.Length);
-
-            Listening = false;
-
         }
 
         private int openings = 0;
