@@ -978,7 +978,16 @@ namespace RF_Setting_E22_
             byte[] RecvBuff = new byte[11];
             // Resets the keep-alive countdown so the next probe comes four ticks after the write.
             tickcount = 4;
-            StrConvertToParam();
+            try
+            {
+                StrConvertToParam();
+            }
+            catch (Exception)
+            {
+                if (Modules.LanguageFlag == 1) { MessageBox.Show("参数错误！"); }
+                else { MessageBox.Show("Params error！"); }
+                return;
+            }
             Modules.CovertByteParamToBuff(ref WriteBuff);
             filedate = ToHexStrFormByte(WriteBuff);
 
@@ -1059,9 +1068,9 @@ namespace RF_Setting_E22_
             }
           
             
-            // There is no catch here: empty or non-numeric text, or a '.' let through by the
-            // KeyPress filter, throws FormatException. Values above 65535 clamp to 0xFFFF; 4660
-            // splits into AddrH 0x12 and AddrL 0x34.
+            // Empty or non-numeric text, or a '.' let through by the KeyPress filter, throws here,
+            // and WriteParam_button_Click then shows a parameter error and sends nothing. Values
+            // above 65535 clamp to 0xFFFF; 4660 splits into AddrH 0x12 and AddrL 0x34.
             uint value = Convert.ToUInt32(Addr_Set.Text, 10);
             value = (value > 0xFFFF) ? 0xFFFF : value;
             Modules.AddrH = (byte)((value >> 8) & 0xFF);

@@ -106,6 +106,12 @@ namespace RF_Setting_E22_.Tests
                     Ui.Click(form, "Write_Param_button");
                     Assert.Equal("写入成功！！！", Ui.MessageBoxText());
                     Assert.Equal("FF FF 65 03 53 03 12 34", module.Local);
+
+                    Ui.SetText(form, "Addr_Set", "");
+                    Ui.Click(form, "Write_Param_button");
+                    Assert.Equal("参数错误！", Ui.MessageBoxText());
+                    Assert.Null(Ui.MessageBoxText(3));
+                    Assert.Single(module.Lines, line => line.StartsWith("C0 00 08"));
                 }
             }
             finally { Ui.Close(form); }
