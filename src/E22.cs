@@ -1475,7 +1475,11 @@ namespace RF_Setting_E22_
                 byte[] Send_Param_Cmd = new byte[14];
                 byte[] Set_Ok = new byte[14];
 
-                StrConvertToParam_r();
+                if (StrConvertToParam_r() == false)
+                {
+                    Modules.write_flagsr = 0;
+                    return;
+                }
                 Modules.CovertByteParamToBuff_r(ref Send_Param_Cmd);
                 Port_handler.Discard_data();
                 Port_handler.Write_data(Send_Param_Cmd, (byte)Send_Param_Cmd.Length);
@@ -1551,6 +1555,7 @@ namespace RF_Setting_E22_
                                 }
                                 if (Modules.LanguageFlag == 1) { MessageBox.Show("写入成功！！！"); }
                                 else { MessageBox.Show("Write param succeed！！！"); }
+                                Modules.write_flagsr = 0;
                                 return;
                             }
                         }
@@ -1563,11 +1568,11 @@ namespace RF_Setting_E22_
         }
         /// <summary>
         /// Reads the remote controls into the _r fields. The number boxes are parsed inside one
-        /// try: a FormatException or OverflowException shows a message and returns, leaving fields
-        /// parsed before the failure updated and the rest unchanged. Power_r always uses
-        /// Power_enum, whatever PowerLevel is.
+        /// try: a FormatException or OverflowException shows a message and returns false, leaving
+        /// fields parsed before the failure updated and the rest unchanged, and the caller sends
+        /// nothing. Power_r always uses Power_enum, whatever PowerLevel is.
         /// </summary>
-        private void StrConvertToParam_r()
+        private bool StrConvertToParam_r()
         {
             Modules.UartRate_r = ComboBoxValueGet(Baud_Set_r, Modules.UartRate_enum);
             Modules.UartParity_r = ComboBoxValueGet(Parity_Set_r, Modules.UartParity_enum);
@@ -1623,7 +1628,7 @@ namespace RF_Setting_E22_
             {
                 if (Modules.LanguageFlag == 1) { MessageBox.Show("参数错误！"); }
                 else { MessageBox.Show("Params error！"); Modules.write_flagsr = 0; }
-                return;
+                return false;
             }
             // The remote cap is 84 for 400 and empty model types, 64 for 230 and 81 for 900,
             // applied only after a read has set readFilish.
@@ -1651,10 +1656,9 @@ namespace RF_Setting_E22_
                             Modules.Channel_r = 81;
                     }
                 }
-            // Refreshes the local panel from Modules; it calls UI_Init, which reloads every list
-            // in the current language.
-            UI_ValueUpdate();
-            
+            // Shows the values as written, with the caps, in the remote panel.
+            UI_ValueUpdate_r();
+            return true;
         }
 
         private void E22_Load(object sender, EventArgs e)

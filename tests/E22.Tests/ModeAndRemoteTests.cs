@@ -120,6 +120,8 @@ namespace RF_Setting_E22_.Tests
                     Ui.Click(form, "Remote_Config_button");
                     Assert.Equal("写入成功！！！", Ui.MessageBoxText());
                     Assert.Equal("00 00 FF 62 00 0A 23 00 00", module.Remote);
+                    Assert.Equal("10", Ui.Text(form, "Channel_Set_r"));
+                    Assert.Equal("255", Ui.Text(form, "NETID_Set_r"));
                     // The handler releases the remote write only once its box has returned.
                     Assert.True(Ui.WaitFor(() => Ui.Get<Module>(form, "Modules").write_flagsr == 0));
 
@@ -127,7 +129,8 @@ namespace RF_Setting_E22_.Tests
                     Ui.SetText(form, "Addr_Set_r", "");
                     Ui.Click(form, "Remote_Config_button");
                     Assert.Equal("Params error！", Ui.MessageBoxText());
-                    Ui.MessageBoxText();
+                    Assert.Null(Ui.MessageBoxText(3));
+                    Assert.Single(module.Lines, line => line.StartsWith("CF CF C0"));
                 }
             }
             finally { Ui.Close(form); }
