@@ -615,8 +615,8 @@ namespace RF_Setting_E22_
         /// Reads the remote module's identity. The command is the local one with two extra leading
         /// bytes, and the 12-byte reply must echo all five. The larger wait value is used when the
         /// first remote air rate is selected. Both Airrate_Set__flag branches wait with
-        /// Wait_timeout2 and treat the reply alike. Runs on a worker thread, so text box and button
-        /// updates go through Invoke.
+        /// Wait_timeout2 and treat the reply alike. succ ends 1 only when this read got the reply.
+        /// Runs on a worker thread, so control reads and updates go through Invoke.
         /// </summary>
         private void ReadModuleVersion_r()
         {
@@ -625,12 +625,13 @@ namespace RF_Setting_E22_
             string[] NoResponseErr = { "Remote Module No response！！！", "远程模块无响应！！！" };
             string[] ReadSucInfo = { "Remote Read Param Success！！！", "远程读取参数成功！！！" };
             string[] ReadErrInfo = { "Remote Read Param Failed！！！", "远程读取参数失败！！！" };
+            succ = 0;
             Port_handler.Discard_data();
             Thread.Sleep(200);
             Port_handler.Write_data(Get_Param_Cmd_r, (byte)Get_Param_Cmd_r.Length);
             {
                 byte RateRead_timeout_flag;
-                if (Airrate_Set_r.SelectedIndex == 0)
+                if ((int)Airrate_Set_r.Invoke(new Func<int>(() => Airrate_Set_r.SelectedIndex)) == 0)
                     RateRead_timeout_flag = 50; //9600的反馈时间延迟
                 else
                     RateRead_timeout_flag = 20;
@@ -1382,7 +1383,7 @@ namespace RF_Setting_E22_
             Port_handler.Write_data(Get_Param_Cmd_r, (byte)Get_Param_Cmd_r.Length);
             Thread.Sleep(50);
             byte RateRead_timeout_flag;
-            if (Airrate_Set_r.SelectedIndex == 0)
+            if ((int)Airrate_Set_r.Invoke(new Func<int>(() => Airrate_Set_r.SelectedIndex)) == 0)
                 RateRead_timeout_flag = 50;     //9600的反馈时间延迟
             else
                 RateRead_timeout_flag = 20;

@@ -212,7 +212,8 @@ namespace RF_Setting_E22_
         /// <summary>
         /// Model text from an identity: the name in hex, the band from the frequency code (2 →
         /// 230, 0x0A or 4 → 400, 0x0B → 900) and the power in dBm, e.g. 0x0220, 0x0A, 22 give
-        /// "220-400T22S"; the band stands at characters 4–6.
+        /// "220-400T22S"; the band stands at characters 4–6. Any other code, as when no identity
+        /// reply came, gives "", which E22 takes for an unknown model.
         /// </summary>
         public string GetModelsType(ushort name, byte frequency, byte power)
         {
@@ -220,6 +221,7 @@ namespace RF_Setting_E22_
             if (2 == frequency) band = "230";
             else if (0x0A == frequency || 4 == frequency) band = "400";
             else if (0x0B == frequency) band = "900";
+            else return "";
             return Convert.ToString(name, 16) + "-" + band + "T" + power + "S";
         }
 

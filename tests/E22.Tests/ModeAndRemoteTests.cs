@@ -135,5 +135,44 @@ namespace RF_Setting_E22_.Tests
             }
             finally { Ui.Close(form); }
         }
+
+        [Fact]
+        public void J16_RemoteReadWithoutAnIdentityReplyFailsAndLeavesTheLocalWriteWorking()
+        {
+            var form = Ui.NewForm();
+            try
+            {
+                using (var module = new StandIn())
+                {
+                    Ui.OpenAndRead(form, module);
+                    Ui.Run(() => { Ui.Get<TabControl>(form, "ConfigTabControl").SelectedIndex = 1; });
+                    // The test answers the parameter read in the stand-in's place and leaves the
+                    // identity query unanswered.
+                    module.Answering(false);
+                    using (var far = new FileStream(module.Far, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+                    {
+                        Ui.Click(form, "Read_button_r");
+                        Assert.Equal("CF CF C1 00 09", Frame(far));
+                        far.Write(new byte[] { 0xCF, 0xCF, 0xC1, 0x00, 0x09, 0, 0, 0, 0x62, 0, 23, 3, 0, 0 }, 0, 14);
+                        Assert.Equal("CF CF C1 80 07", Frame(far));
+                        Assert.Equal("远程模块无响应！！！", Ui.MessageBoxText());
+                        Assert.Equal("远程读取参数失败！！！", Ui.MessageBoxText());
+                    }
+                    module.Answering(true);
+
+                    Ui.Click(form, "Write_Param_button");
+                    Assert.Equal("写入成功！！！", Ui.MessageBoxText());
+                }
+            }
+            finally { Ui.Close(form); }
+        }
+
+        static string Frame(FileStream far)
+        {
+            var frame = new byte[5];
+            for (int got = 0; got < frame.Length; )
+                got += far.Read(frame, got, frame.Length - got);
+            return BitConverter.ToString(frame).Replace('-', ' ');
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace RF_Setting_E22_.Tests
     {
         static int next = 40;
         public readonly string Link = "/dev/ttyUSB" + next++;
+        /// <summary>The far end of the pair, where the stand-in reads and answers.</summary>
+        public readonly string Far = "/tmp/e22-test-module" + next;
         readonly Process socat, module;
         /// <summary>The stand-in's last line: a frame, its answer and the registers after it.</summary>
         public volatile string Last = "";
@@ -22,12 +24,11 @@ namespace RF_Setting_E22_.Tests
 
         public StandIn(string band = "400", string power = "22")
         {
-            string far = "/tmp/e22-test-module" + next;
             string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
                 "../../../../../stubs/ModuleStandIn/bin/Debug/net48/ModuleStandIn.exe"));
-            socat = Start("socat", "pty,raw,echo=0,link=" + Link + " pty,raw,echo=0,link=" + far);
-            while (!File.Exists(far) || !File.Exists(Link)) Thread.Sleep(50);
-            module = Start("mono", exe + " " + far + " " + band + " " + power);
+            socat = Start("socat", "pty,raw,echo=0,link=" + Link + " pty,raw,echo=0,link=" + Far);
+            while (!File.Exists(Far) || !File.Exists(Link)) Thread.Sleep(50);
+            module = Start("mono", exe + " " + Far + " " + band + " " + power);
             module.OutputDataReceived += (sender, e) => { if (e.Data != null) { Lines.Enqueue(e.Data); Last = e.Data; } };
             module.BeginOutputReadLine();
             while (Last == "") Thread.Sleep(50);
@@ -48,6 +49,9 @@ namespace RF_Setting_E22_.Tests
         public void Answering(bool on)
         {
             Signal(on ? "CONT" : "STOP", module);
+            // Stopped ("T" in its stat) before the next frame is sent, so it reads none.
+            while (!on && File.ReadAllText("/proc/" + module.Id + "/stat").Split(')')[1].Trim()[0] != 'T')
+                Thread.Sleep(10);
         }
 
         static void Signal(string signal, Process process)
