@@ -108,6 +108,7 @@ namespace RF_Setting_E22_
             _textStreamReader = new StreamReader(_assembly
                 .GetManifestResourceStream("RF_Setting_E22_.Resources.配置.txt"));//读取配置文件中的配置项
             ConfigFile = _textStreamReader.ReadToEnd();
+            _textStreamReader.Close();
 
             // The port list is filled before UI_Init, which picks the serial button text from
             // Port_handler.IsOpen.
